@@ -23,7 +23,7 @@ namespace Eco.Mods.TechTree
             // picks up the values assigned below.
             this.Initialize(Localizer.DoStr("Halloween Black Cat"), typeof(HalloweenBlackCatRecipe));
 
-            var recipe = new List<Recipe>
+            this.Recipes = new List<Recipe>
             {
                 new Recipe(
                     "Halloween Black Cat",
@@ -37,7 +37,6 @@ namespace Eco.Mods.TechTree
                         new CraftingElement<HalloweenBlackCatItem>(),
                     })
             };
-            this.Recipes = recipe;
             // Crafting takes 100 labor calories and half a minute, and grants 0.5 experience.
             this.ExperienceOnCraft = 0.5f;
             this.LaborInCalories = CreateLaborInCaloriesValue(100);

@@ -23,7 +23,7 @@ namespace Eco.Mods.TechTree
             // picks up the values assigned below.
             this.Initialize(Localizer.DoStr("Halloween Boo Painting"), typeof(HalloweenBooPaintingRecipe));
 
-            var recipe = new List<Recipe>
+            this.Recipes = new List<Recipe>
             {
                 new Recipe(
                     "Halloween Boo Painting",
@@ -38,7 +38,6 @@ namespace Eco.Mods.TechTree
                         new CraftingElement<HalloweenBooPaintingItem>(),
                     })
             };
-            this.Recipes = recipe;
             // Crafting takes 100 labor calories and half a minute, and grants 0.5 experience.
             this.ExperienceOnCraft = 0.5f;
             this.LaborInCalories = CreateLaborInCaloriesValue(100);

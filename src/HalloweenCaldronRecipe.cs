@@ -24,7 +24,7 @@ namespace Eco.Mods.TechTree
             // picks up the values assigned below.
             this.Initialize(Localizer.DoStr("Halloween Caldron"), typeof(HalloweenCaldronRecipe));
 
-            var recipe = new List<Recipe>
+            this.Recipes = new List<Recipe>
             {
                 new Recipe(
                     "Halloween Caldron",
@@ -40,7 +40,6 @@ namespace Eco.Mods.TechTree
                         new CraftingElement<HalloweenCaldronItem>(),
                     })
             };
-            this.Recipes = recipe;
             // Crafting takes 100 labor calories and half a minute, and grants 0.5 experience.
             this.ExperienceOnCraft = 0.5f;
             this.LaborInCalories = CreateLaborInCaloriesValue(100);

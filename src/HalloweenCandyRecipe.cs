@@ -23,7 +23,7 @@ namespace Eco.Mods.TechTree
             // picks up the values assigned below.
             this.Initialize(Localizer.DoStr("Halloween Candy"), typeof(HalloweenCandyRecipe));
 
-            var recipe = new List<Recipe>
+            this.Recipes = new List<Recipe>
             {
                 new Recipe(
                     "Halloween Candy",
@@ -37,7 +37,6 @@ namespace Eco.Mods.TechTree
                         new CraftingElement<HalloweenCandyItem>(),
                     })
             };
-            this.Recipes = recipe;
             this.ExperienceOnCraft = 0.5f;
             // Crafting takes 20 labor calories and a quarter minute, the cheapest craft at this
             // table.

@@ -23,7 +23,7 @@ namespace Eco.Mods.TechTree
             // picks up the values assigned below.
             this.Initialize(Localizer.DoStr("Halloween Grave 1"), typeof(HalloweenGrave1Recipe));
 
-            var recipe = new List<Recipe>
+            this.Recipes = new List<Recipe>
             {
                 new Recipe(
                     "Halloween Grave 1",
@@ -37,7 +37,6 @@ namespace Eco.Mods.TechTree
                         new CraftingElement<HalloweenGrave1Item>(),
                     })
             };
-            this.Recipes = recipe;
             this.ExperienceOnCraft = 0.5f;
             // Crafting takes 150 labor calories and one minute, more than the ornaments need.
             this.LaborInCalories = CreateLaborInCaloriesValue(150);
